@@ -1,0 +1,13 @@
+using System.Text.Json.Serialization;
+using Tower.GitServices.DSL.Json;
+
+namespace Tower.GitServices.DSL.Schema;
+
+/// <summary>
+/// Token encodings, which SnakeLowerEnumConverter maps to and from lower snake case names.
+/// </summary>
+[JsonConverter(typeof(SnakeLowerEnumConverter))]
+public enum AuthTokenEncoding
+{
+    BasicPassword,
+}

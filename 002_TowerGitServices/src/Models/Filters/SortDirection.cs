@@ -1,0 +1,10 @@
+namespace Tower.GitServices.Models.Filters;
+
+/// <summary>
+/// Order for sorted results, ascending or descending.
+/// </summary>
+public enum SortDirection
+{
+    Asc,
+    Desc,
+}

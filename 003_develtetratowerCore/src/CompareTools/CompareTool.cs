@@ -1,0 +1,9 @@
+namespace de.veltetra.tower.Core.CompareTools
+{
+    /// <summary>
+    /// Adds no members; all behavior comes from CompareToolBase.
+    /// </summary>
+    public class CompareTool : CompareToolBase
+    {
+    }
+}
