@@ -114,7 +114,7 @@ public sealed class RequestBuilder
             return new HeaderAuthStrategy(
                 legacyAuth.HeaderName,
                 legacyAuth.Prefix ?? string.Empty,
-                tokenEncoding: null);
+                encoding: null);
         }
 
         throw new MissingAuthConfigurationException(
@@ -411,6 +411,12 @@ public abstract class RequestBuilderException : Exception
 /// </summary>
 public sealed partial class InvalidRequestUrlException : RequestBuilderException
 {
+    public InvalidRequestUrlException(string url)
+        : base($"Invalid request URL: {url}")
+    {
+        Url = url;
+    }
+
     public string Url { get; }
 }
 
@@ -419,6 +425,12 @@ public sealed partial class InvalidRequestUrlException : RequestBuilderException
 /// </summary>
 public sealed partial class MissingRequiredParameterException : RequestBuilderException
 {
+    public MissingRequiredParameterException(string parameter)
+        : base($"Missing required path parameter '{parameter}'")
+    {
+        Parameter = parameter;
+    }
+
     public string Parameter { get; }
 }
 
@@ -427,6 +439,14 @@ public sealed partial class MissingRequiredParameterException : RequestBuilderEx
 /// </summary>
 public sealed partial class InvalidParameterValueException : RequestBuilderException
 {
+    public InvalidParameterValueException(string parameter, string value, IReadOnlyList<string> allowed)
+        : base($"Invalid value '{value}' for parameter '{parameter}'; allowed: {string.Join(", ", allowed)}")
+    {
+        Parameter = parameter;
+        Value = value;
+        Allowed = allowed;
+    }
+
     public string Parameter { get; }
     public string Value { get; }
     public IReadOnlyList<string> Allowed { get; }

@@ -12,6 +12,13 @@ public abstract class ServiceExecutorException : Exception
 
 public sealed class ActionNotFoundException : ServiceExecutorException
 {
+    public ActionNotFoundException(string actionName, string serviceId)
+        : base($"Action '{actionName}' not found for service '{serviceId}'")
+    {
+        ActionName = actionName;
+        ServiceId = serviceId;
+    }
+
     public string ActionName { get; }
     public string ServiceId { get; }
 }
@@ -23,6 +30,12 @@ public sealed class InvalidHttpResponseException : ServiceExecutorException
 
 public sealed class ServerTrustFailedException : ServiceExecutorException
 {
+    public ServerTrustFailedException(string? responseMessage)
+        : base(BuildMessage("Server trust evaluation failed", responseMessage))
+    {
+        ResponseMessage = responseMessage;
+    }
+
     public string? ResponseMessage { get; }
 
     private static string BuildMessage(string prefix, string? message) =>
@@ -91,6 +104,12 @@ public sealed class HttpErrorException : HttpResponseException
     /// 4xx.
     /// </summary>
     public int StatusCode { get; }
+
+    public HttpErrorException(int statusCode, string? responseMessage)
+        : base(BuildMessage($"HTTP error {statusCode}", responseMessage), responseMessage)
+    {
+        StatusCode = statusCode;
+    }
 
     private static string BuildMessage(string prefix, string? message) =>
         !string.IsNullOrEmpty(message) ? $"{prefix}: {message}" : prefix;

@@ -358,24 +358,50 @@ public sealed class ServicesDirectoryNotFoundException : ServiceLoaderException
 /// <summary>The service id had no embedded manifest resource.</summary>
 public sealed class ServiceNotFoundException : ServiceLoaderException
 {
+    public ServiceNotFoundException(string serviceId)
+        : base($"Service '{serviceId}' not found in assembly resources")
+    {
+        ServiceId = serviceId;
+    }
+
     public string ServiceId { get; }
 }
 
 /// <summary>An individual embedded JSON file could not be located.</summary>
 public sealed class ServiceFileNotFoundException : ServiceLoaderException
 {
+    public ServiceFileNotFoundException(string resourcePath)
+        : base($"Service file '{resourcePath}' not found in assembly resources")
+    {
+        ResourcePath = resourcePath;
+    }
+
     public string ResourcePath { get; }
 }
 
 /// <summary>An embedded JSON file could not be deserialized.</summary>
 public sealed class InvalidServiceJsonException : ServiceLoaderException
 {
+    public InvalidServiceJsonException(string fileName, System.Exception innerException)
+        : base($"Invalid JSON in '{fileName}': {innerException.Message}", innerException)
+    {
+        FileName = fileName;
+    }
+
     public string FileName { get; }
 }
 
 /// <summary>A type mapping has an unimplemented field mapping.</summary>
 public sealed class InvalidTypeMappingException : ServiceLoaderException
 {
+    public InvalidTypeMappingException(string fileName, string typeName, string fieldName)
+        : base($"Field '{fieldName}' of type '{typeName}' in '{fileName}' has no value source")
+    {
+        FileName = fileName;
+        TypeName = typeName;
+        FieldName = fieldName;
+    }
+
     public string FileName { get; }
     public string TypeName { get; }
     public string FieldName { get; }
@@ -384,6 +410,14 @@ public sealed class InvalidTypeMappingException : ServiceLoaderException
 /// <summary>An action has a template query parameter with conflicting sources.</summary>
 public sealed class InvalidActionException : ServiceLoaderException
 {
+    public InvalidActionException(string fileName, string paramName, IReadOnlyList<string> conflictingFields)
+        : base($"Query parameter '{paramName}' in '{fileName}' combines a template with: {string.Join(", ", conflictingFields)}")
+    {
+        FileName = fileName;
+        ParamName = paramName;
+        ConflictingFields = conflictingFields;
+    }
+
     public string FileName { get; }
     public string ParamName { get; }
     public IReadOnlyList<string> ConflictingFields { get; }

@@ -8,6 +8,13 @@ namespace Tower.GitServices.Executor.Auth;
 /// </summary>
 public sealed class UnsupportedCredentialsTypeException : AuthException
 {
+    public UnsupportedCredentialsTypeException(IReadOnlyList<AuthMethodType> expected, AuthMethodType got)
+        : base($"Unsupported credentials type {got}; expected one of: {string.Join(", ", expected)}")
+    {
+        Expected = expected;
+        Got = got;
+    }
+
     /// <summary>
     /// Lists the auth methods the service config declares, beside the credential type actually
     /// supplied in Got.
@@ -18,11 +25,23 @@ public sealed class UnsupportedCredentialsTypeException : AuthException
 
 public sealed class MissingAuthConfigurationException : AuthException
 {
+    public MissingAuthConfigurationException(string details)
+        : base($"Missing authentication configuration: {details}")
+    {
+        Details = details;
+    }
+
     public string Details { get; }
 }
 
 public sealed class SigningFailedException : AuthException
 {
+    public SigningFailedException(string details)
+        : base($"Signing failed: {details}")
+    {
+        Details = details;
+    }
+
     public string Details { get; }
 }
 
