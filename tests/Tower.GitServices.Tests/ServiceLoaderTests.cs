@@ -60,4 +60,13 @@ public class ServiceLoaderTests
         Assert.Equal("NoSuchService", error.ServiceId);
         Assert.Contains("NoSuchService", error.Message);
     }
+
+    [Fact]
+    public void EveryEmbeddedServiceLoads()
+    {
+        var loader = new ServiceLoader();
+
+        Assert.Equal(["Forgejo", "GitHub", "GitLab", "Gitea"], loader.AvailableServices());
+        Assert.All(loader.AvailableServices(), id => Assert.Equal(id, loader.LoadService(id).Config.Id));
+    }
 }
