@@ -1,4 +1,3 @@
-using de.veltetra.tower.Core.DataStore.Settings;
 using de.veltetra.tower.Core.Extensions;
 using SmartAssembly.Attributes;
 

@@ -7,7 +7,6 @@ using System.Windows.Media;
 using de.veltetra.tower.Core.Constants;
 using de.veltetra.tower.Core.Exception;
 using de.veltetra.tower.Core.Extensions;
-using de.veltetra.tower.Core.Formatters.Report;
 using de.veltetra.tower.Core.Logger;
 using de.veltetra.tower.Core.Utilities;
 using Microsoft.Win32;

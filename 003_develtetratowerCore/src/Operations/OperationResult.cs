@@ -46,7 +46,7 @@ namespace de.veltetra.tower.Core.Operations
 		/// <summary>
 		/// The end time is not set here, so an error result keeps OperationEndTime at its default.
 		/// </summary>
-		public void CreateError(String errorMessage, Exception thrownException)
+		public void CreateError(String errorMessage, System.Exception thrownException)
 		{
 			ResultType = OperationResultType.Error;
 			// The cause goes in OriginalException, not InnerException.
@@ -60,18 +60,18 @@ namespace de.veltetra.tower.Core.Operations
 namespace de.veltetra.tower.Core.Operations
 {
 	[Serializable]
-	public class OperationException : Exception
+	public class OperationException : System.Exception
 	{
 		public OperationException() { }
 
 		public OperationException(String message) : base(message) { }
 
-		public OperationException(String message, Exception inner) : base(message, inner) { }
+		public OperationException(String message, System.Exception inner) : base(message, inner) { }
 
 		/// <summary>
 		/// Holds the underlying exception; the constructors leave it unset.
 		/// </summary>
-		public Exception OriginalException { get; set; }
+		public System.Exception OriginalException { get; set; }
 
 		protected OperationException(
 		  System.Runtime.Serialization.SerializationInfo info,

@@ -5,7 +5,7 @@ namespace de.veltetra.tower.Core.SSH
     /// <summary>
     /// Thrown when ssh-agent.exe or ssh-add.exe is missing from the given directory.
     /// </summary>
-    public class SshAgentNotFoundException : Exception
+    public class SshAgentNotFoundException : System.Exception
     {
         public SshAgentNotFoundException() : base() { }
     }

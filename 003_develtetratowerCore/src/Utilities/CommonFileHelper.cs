@@ -52,7 +52,7 @@ namespace de.veltetra.tower.Core.Utilities
             get
             {
                 var uri = new UriBuilder(Assembly.GetExecutingAssembly().CodeBase);
-                string path = Uri.UnescapeDataString(uri.Path);
+                string path = System.Uri.UnescapeDataString(uri.Path);
 
                 return Path.GetDirectoryName(path);
             }
@@ -272,7 +272,7 @@ namespace de.veltetra.tower.Core.Utilities
                     return found[0];
                 }
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 return null;
             }
@@ -648,7 +648,7 @@ namespace de.veltetra.tower.Core.Utilities
 
                 return isDirectory ? new DirectoryInfo(path).Name : new DirectoryInfo(path).Parent.Name;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 return path;
             }
@@ -898,7 +898,7 @@ namespace de.veltetra.tower.Core.Utilities
                 File.WriteAllText(fileName, content);
                 return true;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 return false;
             }
@@ -964,7 +964,7 @@ namespace de.veltetra.tower.Core.Utilities
                 {
                     Directory.CreateDirectory(path).Delete();
                 }
-                catch (Exception)
+                catch (System.Exception)
                 {
                     return false;
                 }

@@ -65,7 +65,7 @@ namespace de.veltetra.tower.Core.Utilities
 
                 return Imaging.CreateBitmapSourceFromHIcon(hIcon, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 // Any failure yields null, so callers must handle a missing icon.
                 return null;

@@ -25,7 +25,7 @@ namespace de.veltetra.tower.Core.Utilities
                     }
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 TowerLogger.LogError("RegistryHelper.GetValue: ErrorCode while getting name {0} of key {1} for registry {2}:{3}", name, registryKey, registry.GetType(), e.Message);
             }
@@ -42,7 +42,7 @@ namespace de.veltetra.tower.Core.Utilities
                 var key = registry.CreateSubKey(path);
                 key.SetValue(name, value);
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 // Errors are only logged, so the caller gets no signal that the write failed.
                 TowerLogger.LogError("RegistryHelper.SetValue: ErrorCode while setting name {0} of key {1} for registry {2}:{3}", name, path, registry.GetType(), e.Message); ;

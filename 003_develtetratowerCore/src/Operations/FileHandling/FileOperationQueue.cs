@@ -87,7 +87,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling
 								DispatcherHelper.CheckBeginInvokeOnUI(() => OnProgress(_Queue.Count, QueueSize));
 							}
 						}
-						catch (Exception ex)
+						catch (System.Exception ex)
 						{
 							// A job that throws is reported only through the queue's OnError; its
 							// own OnError and OnComplete are not called.

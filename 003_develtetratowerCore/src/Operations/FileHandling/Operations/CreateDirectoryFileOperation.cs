@@ -43,7 +43,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling.Operations
 				return Result.OperationEnded();
 
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Result.CreateError("Error occured while executing a CreateDirectoryFileOperation: " + this, ex);
 				return Result;

@@ -27,7 +27,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling.Operations
 				// Empty or whitespace-only content yields a null object without an error.
 				LoadedObject = JsonConvert.DeserializeObject<T>(FileContent);
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Result.CreateError("Error occured while executing a LoadJSONFileOperation: " + this, ex);
 				return Result;

@@ -24,7 +24,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling.Operations
 				// A missing or unreadable file becomes an error result instead of an exception.
 				FileContent = File.ReadAllText(FinalFilename);
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Result.CreateError("Error occured while executing a LoadTextFileOperation: " + this, ex);
 				return Result;

@@ -50,7 +50,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling.Operations
 						return Result.OperationEnded();
 				}
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Result.CreateError("Error occured while executing a RegularFileOperation: " + ToString(), ex);
 				return Result;

@@ -66,7 +66,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling.Operations
 						tw.Write(FileContent);
 				}
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				Result.CreateError("Error occured while executing a SaveTextFileOperation: " + this, ex);
 				return Result;
