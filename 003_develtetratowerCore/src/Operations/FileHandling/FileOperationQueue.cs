@@ -45,10 +45,8 @@ namespace de.veltetra.tower.Core.Operations.FileHandling
 		protected override void ProcessQueue()
 		{
 			// Set before the task starts so that a second start request while this run is active
-			// is ignored.
-			Executing = true;
-			// With an empty queue Executing stays true and no continuation clears it, so later
-			// starts are ignored.
+			// is ignored. An empty queue starts no run, so it stays unset and a later start runs.
+			Executing = _Queue.Count > 0;
 			if (_Queue.Count > 0)
 				Task.Run(() =>
 				{

@@ -1,0 +1,43 @@
+using System.IO;
+using System.Threading;
+using de.veltetra.tower.Core.DataStore.CredentialStore;
+using de.veltetra.tower.Core.Extensions;
+using de.veltetra.tower.Core.Operations.FileHandling;
+using de.veltetra.tower.Core.Uri;
+using de.veltetra.tower.Core.Utilities;
+using Xunit;
+
+namespace de.veltetra.tower.Core.Tests
+{
+    public class CredentialStoreTests
+    {
+        [Fact]
+        public void SavedStoreLoadsBackAndCorruptFileGivesNull()
+        {
+            Assert.NotNull(TestFolders.Root);
+            var store = new JSONCredentialStore();
+            store.AddInternetPasswordWithURL(new GTUrl("https://ada@example.com/team/repo.git"), "pa55word");
+            var saved = Assert.Single(store.Credentials.Values);
+
+            var done = new ManualResetEventSlim();
+            IFileOperationResult result = null;
+            store.Save((operationResult, operation) => { result = operationResult; done.Set(); });
+            Assert.True(done.Wait(10000));
+            Assert.False(result.ErrorOccured);
+
+            var file = Path.Combine(CommonFileHelper.LocalApplicationDataSettingsPath, "Settings", "credstore");
+            Assert.StartsWith(TestFolders.Root, file);
+            Assert.DoesNotContain("pa55word", File.ReadAllText(file));
+
+            var loaded = JSONCredentialStore.Load();
+            var entry = Assert.Single(loaded.GetByHost("example.com"));
+            Assert.Equal(("https://ada@example.com", "ada", saved.Key), (entry.Url, entry.Username, entry.Key));
+            Assert.Equal("pa55word", entry.Password.SecureStringToString());
+            Assert.Same(entry, Assert.Single(loaded.GetByUsername("ada", false)));
+            Assert.Empty(loaded.GetByHost("other.org"));
+
+            File.WriteAllText(file, "{ not json");
+            Assert.Null(JSONCredentialStore.Load());
+        }
+    }
+}
