@@ -66,7 +66,7 @@ public class ServiceLoaderTests
     {
         var loader = new ServiceLoader();
 
-        Assert.Equal(["Forgejo", "GitHub", "GitLab", "Gitea"], loader.AvailableServices());
+        Assert.Equal(["AWSCodeCommit", "AzureDevOps", "Beanstalk", "Bitbucket", "BitbucketServer", "Forgejo", "GitHub", "GitLab", "Gitea"], loader.AvailableServices());
         Assert.All(loader.AvailableServices(), id => Assert.Equal(id, loader.LoadService(id).Config.Id));
     }
 }
