@@ -192,10 +192,10 @@ namespace de.veltetra.tower.Core.Extensions {
             int numChars = 0;
             StringBuilder sb = null;
             foreach (char c in str) {
-                // A backslash opens an escape. Digits are then collected, or a single r, n, t or
-                // quote right after the backslash maps to its control character.
+                // A backslash opens an escape. Digits are then collected, or a single r, n, t,
+                // quote or backslash right after the backslash maps to its character.
                 if (c == '\\' || (inOctal && (c == '0' || c == '1' || c == '2' || c == '3' || c == '4' || c == '5' || c == '6' || c == '7' || c == '8' || c == '9')) || (inOctal && sb != null && sb.Length == 0 && (c == 'r' || c == 'n' || c == 't' || c == '"' || c == '\\'))) {
-                    if (c == '\\') {
+                    if (c == '\\' && !(inOctal && sb != null && sb.Length == 0)) {
                         inOctal = true;
                         sb = new StringBuilder(3);
                     } else {

@@ -600,8 +600,8 @@ namespace de.veltetra.tower.Core.Utilities
 
         public static string GetAndCreateTempFileName()
         {
+            // GetTempFileName already creates the empty file.
             string fineName = Path.GetTempFileName();
-            Directory.CreateDirectory(fineName);
             return fineName;
         }
 
