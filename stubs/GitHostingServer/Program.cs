@@ -5,6 +5,7 @@
 // and issues it loads from a JSON data file. A request without "Authorization: Bearer <token>" for
 // the data file's token gets 401.
 // Usage: dotnet run --project stubs/GitHostingServer -- <data.json> <port>
+using System.Collections.Specialized;
 using System.Net;
 using System.Text;
 using System.Text.Json;
@@ -92,7 +93,7 @@ internal sealed class GitHost(JsonObject data, string origin)
     /// <summary>
     /// GitHub's defaults: open pull requests, newest first; state "closed" includes merged ones.
     /// </summary>
-    private IEnumerable<JsonObject> SortedPulls(string repository, System.Collections.Specialized.NameValueCollection query)
+    private IEnumerable<JsonObject> SortedPulls(string repository, NameValueCollection query)
     {
         var state = query["state"] ?? "open";
         var sortKey = query["sort"] == "updated" ? "updated_at" : "created_at";
@@ -106,7 +107,7 @@ internal sealed class GitHost(JsonObject data, string origin)
     /// The query's "repo:owner/name" qualifier picks the repository; every other word must occur
     /// in the issue's title or body, ignoring case.
     /// </summary>
-    private JsonObject SearchIssues(System.Collections.Specialized.NameValueCollection query)
+    private JsonObject SearchIssues(NameValueCollection query)
     {
         var terms = (query["q"] ?? string.Empty).Split(' ', StringSplitOptions.RemoveEmptyEntries);
         var repository = terms.FirstOrDefault(t => t.StartsWith("repo:", StringComparison.Ordinal))?[5..];
@@ -123,7 +124,7 @@ internal sealed class GitHost(JsonObject data, string origin)
         };
     }
 
-    private static JsonArray Page(IEnumerable<JsonObject> items, System.Collections.Specialized.NameValueCollection query, Func<JsonObject, JsonNode> render)
+    private static JsonArray Page(IEnumerable<JsonObject> items, NameValueCollection query, Func<JsonObject, JsonNode> render)
     {
         var page = Math.Max(1, int.TryParse(query["page"], out var p) ? p : 1);
         var perPage = Math.Clamp(int.TryParse(query["per_page"], out var n) ? n : 30, 1, 100);
