@@ -101,32 +101,63 @@ public class MoreServiceTests
     }
 
     [Fact]
-    public async Task BeanstalkListPullRequests()
+    public async Task BeanstalkCodeReviewsAndTheirComments()
+    {
+        const string review = """
+            {"id": 4, "description": "Login", "target_branch": "login", "source_branch": "master", "merge": false, "state": "reopened",
+             "created_at": "2024/05/01 12:00:00 +0200", "updated_at": "2024/05/02 12:00:00 +02:00", "repository": {"id": 2, "name": "app"}}
+            """;
+        var credentials = new BasicAuthCredentials("ada", "token");
+        var list = new StubHandler($$"""{"page": 1, "per_page": 30, "total_pages": 1, "total_count": 1, "code_reviews": [{{review}}]}""");
+        var get = new StubHandler(review.Replace("reopened", "approved"));
+        var comments = new StubHandler("""
+            {"page": 1, "per_page": 30, "total_pages": 1, "total_count": 1, "comments": [{"id": 9, "body": "Looks good",
+              "created_at": "2024/05/01 13:00:00 +0200", "updated_at": "2024/05/01 13:00:00 +0200",
+              "author": {"id": 5, "name": "Ada L", "login": "ada", "email": "ada@example.com"}}]}
+            """);
+
+        var open = await list.Client(ServiceConfiguration.Beanstalk(credentials, BaseUrl)).ListPullRequestsAsync("ignored", "app", PullRequestStateFilter.Open);
+        var merged = await get.Client(ServiceConfiguration.Beanstalk(credentials, new Uri(BaseUrl, "/api"))).GetPullRequestAsync("ignored", "app", 4);
+        var comment = Assert.Single((await comments.Client(ServiceConfiguration.Beanstalk(credentials, BaseUrl)).ListPullRequestCommentsAsync("ignored", "app", 4)).Items);
+
+        Assert.Equal("/api/app/code_reviews.json?state=pending&page=1&per_page=30", list.PathAndQuery);
+        Assert.StartsWith("Basic ", list.Header("Authorization"));
+        var pr = Assert.Single(open.Items);
+        Assert.Equal(("4", "login", PullRequestState.Open, false), (pr.Id, pr.Title, pr.State, pr.Merged));
+        Assert.Equal(("login", "master"), (pr.SourceBranch, pr.TargetBranch));
+        Assert.Equal(new Uri("http://127.0.0.1:9999/app/code_reviews/4"), pr.Url);
+        Assert.Equal(new DateTimeOffset(2024, 5, 1, 10, 0, 0, TimeSpan.Zero), pr.CreatedAt);
+        Assert.Equal("/api/app/code_reviews/4.json", get.PathAndQuery);
+        Assert.Equal((PullRequestState.Merged, true), (merged.State, merged.Merged));
+        Assert.Equal(new Uri("http://127.0.0.1:9999/app/code_reviews/4"), merged.Url);
+        Assert.Equal("/api/app/code_reviews/4/comments.json?page=1&per_page=30", comments.PathAndQuery);
+        Assert.Equal(("9", "Looks good", "5", "ada", "Ada L"), (comment.Id, comment.Body, comment.Author!.Id, comment.Author.Username, comment.Author.DisplayName));
+    }
+
+    [Fact]
+    public async Task BitbucketListOrganizationsFromTheUsersWorkspaces()
     {
         var handler = new StubHandler("""
-            [{"code_review": {"id": 4, "state": "approved", "description": "Login", "source_branch": "login", "target_branch": "master",
-              "created_at": "2024/05/01 12:00:00 +0200", "updated_at": "2024/05/02 12:00:00 +02:00", "url": "http://127.0.0.1/app/code_reviews/4"}}]
+            {"pagelen": 10, "values": [{"permission": "owner", "workspace": {"uuid": "{w1}", "slug": "acme", "name": "Acme Inc",
+              "links": {"html": {"href": "http://127.0.0.1/acme/"}, "avatar": {"href": "http://127.0.0.1/acme.png"}}}}]}
             """);
-        var client = handler.Client(ServiceConfiguration.Beanstalk(new BasicAuthCredentials("ada", "token"), BaseUrl));
+        var client = new GitServiceClient(ServiceConfiguration.Bitbucket(new BasicAuthCredentials("ada", "app-pass")), new ServiceExecutor(new HttpClient(handler), BaseUrl));
 
-        var result = await client.ListMergedPullRequestsAsync("ignored", "app");
+        var organization = Assert.Single(await client.ListOrganizationsAsync());
 
-        Assert.Equal("/api/app/code_reviews.json?state=approved&page=1&per_page=30", handler.Request.RequestUri!.PathAndQuery);
-        Assert.StartsWith("Basic ", handler.Header("Authorization"));
-        var pr = Assert.Single(result.Items);
-        Assert.Equal(("login", PullRequestState.Merged, true, "master"), (pr.Title, pr.State, pr.Merged, pr.TargetBranch));
-        Assert.Equal(new DateTimeOffset(2024, 5, 1, 10, 0, 0, TimeSpan.Zero), pr.CreatedAt);
+        Assert.Equal("/2.0/user/workspaces", handler.PathAndQuery);
+        Assert.Equal(("{w1}", "acme", "Acme Inc"), (organization.Id, organization.Name, organization.FullName));
     }
 
     [Fact]
     public async Task ActionThatADefinitionLeavesOutIsNotFound()
     {
         var handler = new StubHandler("{}");
-        var client = handler.Client(ServiceConfiguration.AzureDevOps(new BearerTokenCredentials("tok"), "org"));
+        var client = handler.Client(ServiceConfiguration.Bitbucket(new BasicAuthCredentials("ada", "app-pass")));
 
-        var error = await Assert.ThrowsAsync<ActionNotFoundException>(() => client.SearchIssuesAsync("proj", "app", "bug"));
+        var error = await Assert.ThrowsAsync<ActionNotFoundException>(() => client.ListRepositoriesAsync());
 
-        Assert.Equal(("searchIssues", "AzureDevOps"), (error.ActionName, error.ServiceId));
+        Assert.Equal(("listRepositories", "Bitbucket"), (error.ActionName, error.ServiceId));
         Assert.Null(handler.Request);
     }
 }

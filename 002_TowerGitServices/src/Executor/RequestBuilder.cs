@@ -267,7 +267,7 @@ public sealed class RequestBuilder
         return result;
     }
 
-    private static string ResolveBaseUrl(ServiceConfig config, Uri? baseUrlOverride)
+    internal static string ResolveBaseUrl(ServiceConfig config, Uri? baseUrlOverride)
     {
         if (baseUrlOverride is null)
         {

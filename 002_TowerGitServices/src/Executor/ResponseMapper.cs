@@ -36,6 +36,7 @@ public sealed class ResponseMapper
     private const string TYPE_LABEL = "Label";
     private const string TYPE_PULL_REQUEST_COMMENT = "PullRequestComment";
     private const string TYPE_ISSUE = "Issue";
+    private const string TEMPLATE_BASE_URL = "base_url";
 
     /// <summary>
     /// Matches the innermost text between braces. Nested braces are not supported, and an empty
@@ -44,6 +45,12 @@ public sealed class ResponseMapper
     private static readonly Regex TemplateRegex = new("\\{([^}]+)\\}", RegexOptions.Compiled);
 
     private readonly JsonPathResolver _pathResolver = new();
+
+    /// <summary>
+    /// What a template's "{base_url}" gives: the base URL the requests go to, without the service's
+    /// API path. Without it such a template resolves to null.
+    /// </summary>
+    public string? BaseUrl { get; init; }
 
     public IReadOnlyList<PullRequest> MapPullRequests(
         JsonNode root,
@@ -1308,7 +1315,7 @@ public sealed class ResponseMapper
             // A bare expression is treated as relative to the item, so "{number}" resolves
             // "$.number" while "{$.id}" is used unchanged.
             var path = expression.StartsWith('$') ? expression : "$." + expression;
-            var value = _pathResolver.Resolve(path, json);
+            var value = expression == TEMPLATE_BASE_URL ? JsonValue.Create(BaseUrl) : _pathResolver.Resolve(path, json);
             // A single unresolved placeholder makes the whole template null, so callers fall back
             // to the field's default instead of producing a partly filled string.
             if (value is null)

@@ -40,7 +40,6 @@ public sealed class ServiceExecutor
     private readonly TypeResolver _typeResolver;
     private readonly RequestParameterResolver _parameterResolver = new();
     private readonly RequestBuilder _requestBuilder = new();
-    private readonly ResponseMapper _responseMapper = new();
     private readonly ResponseValidator _responseValidator = new();
     private readonly HttpClient _httpClient;
     private readonly Uri? _baseUrlOverride;
@@ -84,7 +83,7 @@ public sealed class ServiceExecutor
         var response = await ExecuteAsync(service, action, pathParams, credentials ?? AnonymousCredentials.Instance, filterParams, effectivePagination, cancellationToken).ConfigureAwait(false);
         // The filter parameters are passed to the mapper as well as the request, so mapping can
         // depend on the filters that were asked for.
-        var items = _responseMapper.MapPullRequests(response, action, service, filterParams);
+        var items = Mapper(service).MapPullRequests(response, action, service, filterParams);
         // Paging is inferred from item count, not from response headers; see
         // BuildPaginatedResponse.
         return BuildPaginatedResponse(items, service.Config.Pagination, effectivePagination);
@@ -101,7 +100,7 @@ public sealed class ServiceExecutor
         var action = RequireAction(service, ACTION_GET_PULL_REQUEST, serviceId);
         var pathParams = _parameterResolver.ResolvePathParams(action, repository, PullRequestNumberPathParams(number));
         var response = await ExecuteAsync(service, action, pathParams, credentials ?? AnonymousCredentials.Instance, null, null, cancellationToken).ConfigureAwait(false);
-        return _responseMapper.MapPullRequest(response, action, service);
+        return Mapper(service).MapPullRequest(response, action, service);
     }
 
     public async Task<PaginatedResponse<PullRequestComment>> ListPullRequestCommentsAsync(
@@ -117,7 +116,7 @@ public sealed class ServiceExecutor
         var pathParams = _parameterResolver.ResolvePathParams(action, repository, PullRequestNumberPathParams(number));
         var effectivePagination = pagination ?? new PaginationOptions();
         var response = await ExecuteAsync(service, action, pathParams, credentials ?? AnonymousCredentials.Instance, null, effectivePagination, cancellationToken).ConfigureAwait(false);
-        var items = _responseMapper.MapPullRequestComments(response, action, service);
+        var items = Mapper(service).MapPullRequestComments(response, action, service);
         return BuildPaginatedResponse(items, service.Config.Pagination, effectivePagination);
     }
 
@@ -148,7 +147,7 @@ public sealed class ServiceExecutor
         {
             var pathParams = _parameterResolver.ResolvePathParams(action, repository, PullRequestNumberPathParams(number));
             var response = await ExecuteAsync(service, action, pathParams, effectiveCredentials, null, effectivePagination, cancellationToken).ConfigureAwait(false);
-            var items = _responseMapper.MapPullRequestDiscussions(response, action, service);
+            var items = Mapper(service).MapPullRequestDiscussions(response, action, service);
             return BuildPaginatedResponse(items, service.Config.Pagination, effectivePagination);
         }
 
@@ -188,7 +187,7 @@ public sealed class ServiceExecutor
 
         var effectivePagination = pagination ?? new PaginationOptions();
         var response = await ExecuteAsync(service, action, pathParams, credentials ?? AnonymousCredentials.Instance, filterParams, effectivePagination, cancellationToken).ConfigureAwait(false);
-        var items = _responseMapper.MapIssues(response, action, service);
+        var items = Mapper(service).MapIssues(response, action, service);
         return BuildPaginatedResponse(items, service.Config.Pagination, effectivePagination);
     }
 
@@ -286,7 +285,7 @@ public sealed class ServiceExecutor
         var action = RequireAction(service, ACTION_GET_REPOSITORY, serviceId);
         var pathParams = _parameterResolver.ResolvePathParams(action, repository);
         var response = await ExecuteAsync(service, action, pathParams, credentials ?? AnonymousCredentials.Instance, null, null, cancellationToken).ConfigureAwait(false);
-        return _responseMapper.MapRepository(response, action, service);
+        return Mapper(service).MapRepository(response, action, service);
     }
 
     public async Task<IReadOnlyList<Organization>> ListOrganizationsAsync(
@@ -297,7 +296,7 @@ public sealed class ServiceExecutor
         var service = ResolveService(serviceId);
         var action = RequireAction(service, ACTION_LIST_ORGANIZATIONS, serviceId);
         var response = await ExecuteAsync(service, action, new Dictionary<string, string>(), credentials ?? AnonymousCredentials.Instance, null, null, cancellationToken).ConfigureAwait(false);
-        return _responseMapper.MapOrganizations(response, action, service);
+        return Mapper(service).MapOrganizations(response, action, service);
     }
 
     public async Task<PaginatedResponse<Repository>> ListRepositoriesAsync(
@@ -325,12 +324,23 @@ public sealed class ServiceExecutor
 
         var effectivePagination = pagination ?? new PaginationOptions();
         var response = await ExecuteAsync(service, action, pathParams, credentials ?? AnonymousCredentials.Instance, null, effectivePagination, cancellationToken).ConfigureAwait(false);
-        var items = _responseMapper.MapRepositories(response, action, service);
+        var items = Mapper(service).MapRepositories(response, action, service);
         return BuildPaginatedResponse(items, service.Config.Pagination, effectivePagination);
     }
 
     private GitServices.DSL.Parser.LoadedService ResolveService(GitService serviceId) =>
         _typeResolver.Service(serviceId.ToServiceId());
+
+    /// <summary>
+    /// The mapper's base URL is the one requests go to without the service's API path, e.g.
+    /// https://acme.beanstalkapp.com for https://acme.beanstalkapp.com/api.
+    /// </summary>
+    private ResponseMapper Mapper(GitServices.DSL.Parser.LoadedService service)
+    {
+        var baseUrl = RequestBuilder.ResolveBaseUrl(service.Config, _baseUrlOverride);
+        var apiPath = service.Config.CustomBaseUrlPath?.TrimEnd('/') ?? string.Empty;
+        return new ResponseMapper { BaseUrl = baseUrl.EndsWith(apiPath, StringComparison.Ordinal) ? baseUrl[..^apiPath.Length] : baseUrl };
+    }
 
     private static ActionDefinition RequireAction(GitServices.DSL.Parser.LoadedService service, string actionName, GitService serviceId) =>
         service.Action(actionName) ?? throw new ActionNotFoundException(actionName, serviceId.ToServiceId());
