@@ -219,6 +219,10 @@ public sealed class JsonPathResolver
                 {
                     components.Add(new IndexComponent(idx));
                 }
+                else if (content.Length >= 2 && (content[0] == '\'' || content[0] == '"') && content[^1] == content[0])
+                {
+                    components.Add(new KeyComponent(content.Substring(1, content.Length - 2)));
+                }
 
                 pos = close + 1;
                 continue;
