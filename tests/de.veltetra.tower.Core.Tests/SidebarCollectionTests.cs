@@ -57,6 +57,11 @@ namespace de.veltetra.tower.Core.Tests
             sidebar.Remove(leaf, true);
             Assert.Null(sidebar.FindNodeByPath("feature/ui/dark"));
             Assert.Empty(sidebar.FindNodeByPath("feature/ui").Children);
+
+            sidebar.MergeWithCollection<BranchNode, Branch>(Branches("main", "fix/a"));
+            sidebar.MergeWithCollection<BranchNode, Branch>(Branches("main"));
+            sidebar.MergeWithCollection<BranchNode, Branch>(Branches("main", "fix/b"));
+            Assert.Equal("fix/b", Assert.Single(sidebar.Last().Children).Key);
         }
 
         [Fact]

@@ -173,9 +173,10 @@ namespace de.veltetra.tower.Core.Collection
 				//remove folder if we removed last child from it
 				if (parentNode.Children.Count == 0) 
 				{
-					// Only the emptied folder itself is removed, and only from the root level. Its
-					// own key entry and any empty ancestor folders above it stay in place.
-					base.Remove (parentNode);
+					// Only the emptied folder itself is removed, and only from the root level,
+					// together with its key entry. Any empty ancestor folders above it stay in place.
+					if (base.Remove (parentNode))
+						RemoveKey (parentNode);
 				}
 			}
 			RemoveKey(itemToRemove);
