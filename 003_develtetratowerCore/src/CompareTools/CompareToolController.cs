@@ -58,8 +58,8 @@ namespace de.veltetra.tower.Core.CompareTools
         /// </summary>
         public void UpdateTools()
         {
-            DiffTools = new List<ICompareTool>();
-            MergeTools = new List<ICompareTool>();
+            var diffTools = new List<ICompareTool>();
+            var mergeTools = new List<ICompareTool>();
 
             var tools = ReadBuildinAndUserConfigs();
 
@@ -73,11 +73,14 @@ namespace de.veltetra.tower.Core.CompareTools
                 // A tool appears in a list only if its config gives arguments for that mode; one
                 // config may land in both lists, or in neither.
                 if (!string.IsNullOrEmpty(tool.DiffToolArguments))
-                    DiffTools.Add(compareTool);
+                    diffTools.Add(compareTool);
 
                 if (!string.IsNullOrEmpty(tool.MergeToolArguments))
-                    MergeTools.Add(compareTool);
+                    mergeTools.Add(compareTool);
             }
+
+            DiffTools = diffTools;
+            MergeTools = mergeTools;
         }
 
         #region JsonConfig parsing
