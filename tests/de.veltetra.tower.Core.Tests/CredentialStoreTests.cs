@@ -36,6 +36,12 @@ namespace de.veltetra.tower.Core.Tests
             Assert.Same(entry, Assert.Single(loaded.GetByUsername("ada", false)));
             Assert.Empty(loaded.GetByHost("other.org"));
 
+            var key = System.Guid.NewGuid();
+            loaded.AddGenericPasswordWithAccount(key, "t0ken");
+            Assert.Equal("t0ken", loaded.Get(key, false).Password.SecureStringToString());
+            Assert.Single(loaded.GetByHost("example.com"));
+            Assert.Single(loaded.GetByUsername("ada", false));
+
             File.WriteAllText(file, "{ not json");
             Assert.Null(JSONCredentialStore.Load());
         }

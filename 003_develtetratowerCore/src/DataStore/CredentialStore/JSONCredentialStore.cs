@@ -74,12 +74,12 @@ namespace de.veltetra.tower.Core.DataStore.CredentialStore
 		}
 
 		/// <summary>
-		/// The key argument is not used; the entry is stored under entryToSave.Key.
+		/// The entry is stored under the supplied key.
 		/// </summary>
 		public void AddGenericPasswordWithAccount(Guid key, String password)
 		{
 			CredentialEntry entryToSave = new CredentialEntry { Password = password.ToSecureString() };
-			Add(entryToSave.Key, entryToSave);
+			Add(key, entryToSave);
 		}
 
 		public void Remove(Guid key)
@@ -97,8 +97,8 @@ namespace de.veltetra.tower.Core.DataStore.CredentialStore
 			List<CredentialEntry> foundEntries = new List<CredentialEntry>();
 			foreach (CredentialEntry entry in Credentials.Values)
 			{
-				// Throws if an entry has no GitUrl or no username on it.
-				if (entry.GitUrl.Username.Equals(username))
+				// Skips entries with no GitUrl or no username on them.
+				if (entry.GitUrl != null && entry.GitUrl.Username != null && entry.GitUrl.Username.Equals(username))
 				{
 					foundEntries.Add(entry);
 					if (updateAccessTime)
@@ -147,7 +147,7 @@ namespace de.veltetra.tower.Core.DataStore.CredentialStore
 			List<CredentialEntry> foundEntries = new List<CredentialEntry>();
 			foreach (CredentialEntry entry in Credentials.Values)
 			{
-				if (entry.GitUrl.Hostname.Equals(host))
+				if (entry.GitUrl != null && entry.GitUrl.Hostname != null && entry.GitUrl.Hostname.Equals(host))
 				{
 					foundEntries.Add(entry);
 					if (updateAccessTime)
