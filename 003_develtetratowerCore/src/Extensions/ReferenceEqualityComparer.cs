@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace de.veltetra.tower.Core.Extensions
 {
@@ -22,7 +23,7 @@ namespace de.veltetra.tower.Core.Extensions
                 return 0;
             }
 
-            return obj.GetHashCode();
+            return RuntimeHelpers.GetHashCode(obj);
         }
     }
 }
