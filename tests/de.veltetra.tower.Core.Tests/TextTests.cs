@@ -16,6 +16,7 @@ namespace de.veltetra.tower.Core.Tests
             Assert.Equal("\\server\\share", "\"\\\\server\\\\share\"".unquotedCString());
             Assert.Equal("plain name", "\"plain name\"".unquotedCString());
             Assert.Equal("A-B.txt", "\\101-\\102.txt".ReEncodeFileName());
+            Assert.Equal("\u00e4.txt", "\\303\\244.txt".ReEncodeFileName());
             Assert.Equal("\\xyz1", "\\xyz1".ReEncodeFileName());
         }
 

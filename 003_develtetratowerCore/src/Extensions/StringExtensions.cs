@@ -258,14 +258,15 @@ namespace de.veltetra.tower.Core.Extensions {
         }
 
         /// <summary>
-        /// A backslash followed by at least three characters is read as a base-8 code, and each
-        /// code is decoded on its own as one byte.
+        /// A backslash followed by at least three characters is read as a base-8 code. Consecutive
+        /// codes are collected as bytes and decoded together as UTF-8.
         /// </summary>
         public static string ReEncodeFileName(this string header) {
             char[] headerChars = header.ToCharArray();
             int headerCharIndex = 0;
 
             StringBuilder sb = new StringBuilder();
+            List<byte> pendingBytes = new List<byte>();
             while (headerCharIndex < headerChars.Length) {
                 char c = headerChars[headerCharIndex];
                 if (c == '\\') {
@@ -280,7 +281,7 @@ namespace de.veltetra.tower.Core.Extensions {
                             // Non-octal characters make this throw. The backslash is then kept as
                             // plain text and scanning continues with the next character.
                             int intCode = Convert.ToInt32(octalCode, 8);
-                            sb.Append(Encoding.UTF8.GetString(new byte[] { (byte)intCode }));
+                            pendingBytes.Add((byte)intCode);
                             headerCharIndex += 4;
                             decoded = true;
                         }
@@ -291,16 +292,26 @@ namespace de.veltetra.tower.Core.Extensions {
                     }
 
                     if (!decoded) {
+                        FlushPendingBytes(sb, pendingBytes);
                         sb.Append(c);
                         headerCharIndex++;
                     }
                 } else {
+                    FlushPendingBytes(sb, pendingBytes);
                     sb.Append(c);
                     headerCharIndex++;
                 }
             }
 
+            FlushPendingBytes(sb, pendingBytes);
             return sb.ToString();
+        }
+
+        private static void FlushPendingBytes(StringBuilder sb, List<byte> pendingBytes) {
+            if (pendingBytes.Count > 0) {
+                sb.Append(Encoding.UTF8.GetString(pendingBytes.ToArray()));
+                pendingBytes.Clear();
+            }
         }
 
         /// <summary>
