@@ -6,6 +6,7 @@ using de.veltetra.tower.Core.DataStore.CredentialStore;
 using de.veltetra.tower.Core.Exception;
 using de.veltetra.tower.Core.Extensions;
 using de.veltetra.tower.Core.Uri;
+using de.veltetra.tower.Core.Utilities;
 
 namespace CoreExample
 {
@@ -41,9 +42,11 @@ namespace CoreExample
 
             var store = new JSONCredentialStore();
             store.AddInternetPasswordWithURL(url, args[1]);
-            var saved = new ManualResetEventSlim();
-            store.Save((result, operation) => saved.Set());
-            saved.Wait(TimeSpan.FromSeconds(10));
+            store.Save();
+            // The save runs on a background queue whose completion callback goes to a UI thread,
+            // which a console program doesn't have: wait for the written file instead.
+            var storeFile = Path.Combine(CommonFileHelper.LocalApplicationDataSettingsPath, "Settings", "credstore");
+            SpinWait.SpinUntil(() => { try { return File.ReadAllText(storeFile).EndsWith("}"); } catch (IOException) { return false; } }, TimeSpan.FromSeconds(10));
 
             Console.WriteLine("Credential store (" + settings + ")");
             foreach (var entry in JSONCredentialStore.Load().GetByHost(url.Hostname))

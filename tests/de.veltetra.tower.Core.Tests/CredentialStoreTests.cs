@@ -2,7 +2,6 @@ using System.IO;
 using System.Threading;
 using de.veltetra.tower.Core.DataStore.CredentialStore;
 using de.veltetra.tower.Core.Extensions;
-using de.veltetra.tower.Core.Operations.FileHandling;
 using de.veltetra.tower.Core.Uri;
 using de.veltetra.tower.Core.Utilities;
 using Xunit;
@@ -19,15 +18,13 @@ namespace de.veltetra.tower.Core.Tests
             store.AddInternetPasswordWithURL(new GTUrl("https://ada@example.com/team/repo.git"), "pa55word");
             var saved = Assert.Single(store.Credentials.Values);
 
-            var done = new ManualResetEventSlim();
-            IFileOperationResult result = null;
-            store.Save((operationResult, operation) => { result = operationResult; done.Set(); });
-            Assert.True(done.Wait(10000));
-            Assert.False(result.ErrorOccured);
-
+            store.Save();
             var file = Path.Combine(CommonFileHelper.LocalApplicationDataSettingsPath, "Settings", "credstore");
             Assert.StartsWith(TestFolders.Root, file);
-            Assert.DoesNotContain("pa55word", File.ReadAllText(file));
+            string text = null;
+            // The save runs on a background queue whose completion callback goes to the UI thread.
+            Assert.True(SpinWait.SpinUntil(() => { try { text = File.ReadAllText(file); } catch (IOException) { } return text?.EndsWith("}") == true; }, 10000));
+            Assert.DoesNotContain("pa55word", text);
 
             var loaded = JSONCredentialStore.Load();
             var entry = Assert.Single(loaded.GetByHost("example.com"));

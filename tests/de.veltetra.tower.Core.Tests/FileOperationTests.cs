@@ -92,20 +92,23 @@ namespace de.veltetra.tower.Core.Tests
         public void QueueRunsOperationsInOrderAndStartsAgainAfterAnEmptyStart()
         {
             var folder = TestFolders.NewFolder();
-            var order = new List<string>();
             var done = new ManualResetEventSlim();
             var queue = new FileOperationQueue();
 
             queue.StartQueue();
             Assert.False(queue.isRunning);
 
-            queue.AddOperationToQueue(new SleepOperation("first", 30, onComplete: (result, operation) => order.Add("first")));
-            queue.AddOperationToQueue(new SaveTextFileOperation("second.txt", "2", folder, onComplete: (result, operation) => order.Add("second")));
-            queue.AddOperationToQueue(new LoadTextFileOperation("second.txt", folder, onComplete: (result, operation) => order.Add(((LoadTextFileOperation)operation).FileContent)));
-            queue.AddOperationToQueue(new SleepOperation("last", 10, onComplete: (result, operation) => { order.Add("last"); done.Set(); }), true);
+            var first = new SleepOperation("first", 30);
+            var save = new SaveTextFileOperation("second.txt", "2", folder);
+            var load = new LoadTextFileOperation("second.txt", folder);
+            queue.AddOperationToQueue(first);
+            queue.AddOperationToQueue(save);
+            queue.AddOperationToQueue(load);
+            queue.AddOperationToQueue(new SleepOperation("last", 10, onProgress: (slept, length, text) => { if (slept == length) done.Set(); }), true);
 
             Assert.True(done.Wait(10000));
-            Assert.Equal(new[] { "first", "second", "2", "last" }, order);
+            Assert.True(first.Result.OperationEndTime <= save.Result.OperationStartTime);
+            Assert.Equal("2", load.FileContent);
         }
     }
 }

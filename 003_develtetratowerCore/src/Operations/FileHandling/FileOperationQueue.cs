@@ -76,9 +76,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling
 							// prints as 500ms.
 							Console.WriteLine("Called " + operation.GetType().Name + " took "+ (result.OperationEndTime - result.OperationStartTime).Milliseconds+"ms");
 							var capturedOperation1 = operation;
-							// Runs the job's completion callback once here on the worker thread
-							// and once more on the UI thread.
-							capturedOperation1.OnComplete(result);
+							// Runs the job's completion callback once on the UI thread.
 							DispatcherHelper.CheckBeginInvokeOnUI(() => capturedOperation1.OnComplete(result));
 							if (OnProgress != null)
 							{
@@ -91,6 +89,9 @@ namespace de.veltetra.tower.Core.Operations.FileHandling
 							// own OnError and OnComplete are not called.
 							IFileOperationResult result = new FileOperationResult();
 							result.CreateError("Exception while executing operation", ex);
+							this.LastError = result;
+							if (CancelQueueOnError)
+								QueueCanceled = true;
 							if (OnError != null)
 							{
 								DispatcherHelper.CheckBeginInvokeOnUI(() => OnError(result));
