@@ -33,7 +33,7 @@ namespace de.veltetra.tower.Core.Tests
 
             var backup = new SaveTextFileOperation("a.txt", "three", Path.Combine(folder, "sub"), new FileOperationSettings { Atomic = true, CreateBackup = true });
             Assert.False(backup.Execute().ErrorOccured);
-            Assert.Equal("three", File.ReadAllText(Path.Combine(folder, "sub", "a.txt" + SaveTextFileOperation.BACK_SUFFIX)));
+            Assert.Equal("two", File.ReadAllText(Path.Combine(folder, "sub", "a.txt" + SaveTextFileOperation.BACK_SUFFIX)));
         }
 
         [Fact]

@@ -46,10 +46,10 @@ namespace de.veltetra.tower.Core.Operations.FileHandling.Operations
 						var backupFilename = FinalFilename + BACK_SUFFIX;
 						if (File.Exists(backupFilename))
 							File.Delete(backupFilename);
-						// The backup is copied from the new content in the temp file, not from the
-						// old file.
-						if (File.Exists(tempFilename))
-							File.Copy(tempFilename, backupFilename);
+						// The backup is copied from the old file, not from the new content in the
+						// temp file.
+						if (File.Exists(FinalFilename))
+							File.Copy(FinalFilename, backupFilename);
 					}
 					// File.Move fails if the target exists, so the old file is deleted first; a
 					// crash between the two leaves only the temp file.
