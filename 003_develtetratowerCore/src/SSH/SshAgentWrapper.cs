@@ -93,7 +93,7 @@ namespace de.veltetra.tower.Core.SSH
             if (!IsSshAgentRunning())
             {
                 StartAgent();
-                RunSSHAdd(keyFilePath);
+                RunSSHAdd("\"" + keyFilePath + "\"");
             }
         }
 
@@ -225,7 +225,7 @@ namespace de.veltetra.tower.Core.SSH
                 return null;
 
 
-            Process[] process = Process.GetProcesses();
+            Process[] process = Process.GetProcessesByName("ssh-agent");
             foreach (Process p in process)
             {
                 if (p.Id == processID)
