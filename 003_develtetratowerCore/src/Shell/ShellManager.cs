@@ -86,19 +86,20 @@ namespace de.veltetra.tower.Core.Shell
 
                 // Set only after Start, so the child process has no redirected input.
                 process.StartInfo.RedirectStandardInput = true;
-                // Stdout is read to the end before waiting for exit. Stderr is read only after
-                // that, so a process that writes a lot to stderr can block.
+                // Stderr is read on a separate task while stdout is read to the end before
+                // waiting for exit, so neither pipe can fill up and block the process.
+                System.Threading.Tasks.Task<byte[]> errorTask = System.Threading.Tasks.Task.Factory.StartNew(() => ReadByte(process.StandardError.BaseStream));
                 byte[] outputBytes = ReadByte(process.StandardOutput.BaseStream);
 
                 process.WaitForExit();
 
-                // The decoded text is thrown away; the method returns true whatever the exit code.
+                // The decoded text is thrown away; the method returns true only for exit code zero.
                 EncodingHelper.GetStringUsingBestEncoding(outputBytes);
 
-                EncodingHelper.GetStringUsingBestEncoding(ReadByte(process.StandardError.BaseStream));
+                EncodingHelper.GetStringUsingBestEncoding(errorTask.Result);
 
 
-                return true;
+                return process.ExitCode == 0;
             }
             TowerLogger.LogTrace(this, "File \"{0}\" not found!", command);
 
