@@ -71,6 +71,7 @@ namespace de.veltetra.tower.Core.Tests
             var unix = new GTUrl("/srv/repos/app");
             Assert.Equal(ProtocolType.unknown, unix.ProtocolType);
             Assert.Equal("/srv/repos/app", unix.Hostname);
+            Assert.Equal("", unix.OwnerName);
             Assert.False(unix.isValid);
         }
     }

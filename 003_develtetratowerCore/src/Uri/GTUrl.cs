@@ -111,6 +111,8 @@ namespace de.veltetra.tower.Core.Uri
         {
             get
             {
+                if (String.IsNullOrEmpty(Path))
+                    return String.Empty;
                 if (Url.EndsWith(".git"))
                 {
                     // Removes the repository name from the path to leave the owner part, for
