@@ -17,7 +17,7 @@ namespace de.veltetra.tower.Core.Utilities
 	{
 		public static string SearchScriptInProject(string scriptName)
 		{
-			var scriptLocationPath = Path.Combine(Environment.CurrentDirectory, @"C:/Users/devuser/Projects/tower2-win/GitLib_Tests/git-testscripts/scripts", scriptName);
+			var scriptLocationPath = Path.Combine(Environment.CurrentDirectory, @"../../../GitLib_Tests/git-testscripts/scripts", scriptName);
 
 			return Path.GetFullPath(scriptLocationPath);
 		}
