@@ -254,7 +254,7 @@ namespace de.veltetra.tower.Core.Uri
                 }
 
                 // SCP addresses are always reported as plain ssh.
-                Protocol = "ssh";
+                Protocol = PROTOCOL_SSH;
                 this.isValid = true;
 
                 return;
