@@ -16,10 +16,7 @@ namespace de.veltetra.tower.Core.StringEncoding
 
             string strFromBytes = utf8Encoding.GetString(output);
 
-            string trustedString = strFromBytes;
-
-
-            return trustedString;
+            return strFromBytes;
         }
 
         public static string GetString(byte[] output, byte[] error, Encoding encoding)

@@ -601,8 +601,7 @@ namespace de.veltetra.tower.Core.Utilities
         public static string GetAndCreateTempFileName()
         {
             // GetTempFileName already creates the empty file.
-            string fineName = Path.GetTempFileName();
-            return fineName;
+            return Path.GetTempFileName();
         }
 
         public static string GetRandomFolderName()
