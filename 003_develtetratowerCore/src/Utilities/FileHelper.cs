@@ -36,7 +36,7 @@ namespace de.veltetra.tower.Core.Utilities
 		/// </summary>
 		public static void OpenInGitBash(string filePath, string fileName = null, string arguments = null)
 		{
-			if (string.IsNullOrEmpty(fileName) && string.IsNullOrEmpty(fileName))
+			if (string.IsNullOrEmpty(fileName))
 			{
 				fileName    = FileLocationHelper.GitBashExecutableLocation;
 				arguments = "--login -i";

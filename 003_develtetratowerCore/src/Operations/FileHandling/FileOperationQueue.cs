@@ -59,7 +59,7 @@ namespace de.veltetra.tower.Core.Operations.FileHandling
 
 						try
 						{
-							var result = operation.Execute();;
+							var result = operation.Execute();
 							if (result.ErrorOccured)
 							{
 								this.LastError = result;
