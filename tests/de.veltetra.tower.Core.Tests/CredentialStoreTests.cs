@@ -39,6 +39,19 @@ namespace de.veltetra.tower.Core.Tests
             Assert.Single(loaded.GetByHost("example.com"));
             Assert.Single(loaded.GetByUsername("ada", false));
 
+            var burst = new JSONCredentialStore();
+            for (var i = 0; i < 10; i++)
+                burst.Add(new CredentialEntry { Url = "https://bob@example.com", Username = "bob" });
+            // One save per match, in quick succession: every read meanwhile finds a whole store, and
+            // the last save wins.
+            var touched = burst.GetByUsername("bob");
+            Assert.True(SpinWait.SpinUntil(() =>
+            {
+                var reread = JSONCredentialStore.Load();
+                Assert.NotNull(reread);
+                return touched.TrueForAll(entry => reread.Get(entry.Key, false)?.LastAccessed == entry.LastAccessed);
+            }, 10000));
+
             File.WriteAllText(file, "{ not json");
             Assert.Null(JSONCredentialStore.Load());
         }

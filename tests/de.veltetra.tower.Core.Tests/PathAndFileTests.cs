@@ -18,6 +18,7 @@ namespace de.veltetra.tower.Core.Tests
             Assert.Equal("/other/x", CommonFileHelper.AbsolutePath("/other/x/", "/repo"));
             Assert.Equal("src/a.cs", CommonFileHelper.RelativePath("/repo/src/a.cs", "/repo"));
             Assert.Equal("/repo/src", CommonFileHelper.AbsolutePathForComponentOfPath("/repo/src/a.cs", "/repo"));
+            Assert.Equal("/repo", CommonFileHelper.AbsolutePathForComponentOfPath("/repo", "/repo"));
             Assert.True(CommonFileHelper.IsPathParentDirectoryOfPath("/repo", "/repo/src"));
             Assert.False(CommonFileHelper.IsPathParentDirectoryOfPath("/repo/src", "/repo"));
             Assert.True(CommonFileHelper.PathEqualsAnotherPath("/repo/", "/repo"));

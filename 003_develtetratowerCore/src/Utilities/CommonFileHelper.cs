@@ -483,8 +483,8 @@ namespace de.veltetra.tower.Core.Utilities
 
         /// <summary>
         /// Anchors the first component of path below otherPath to otherPath. For example,
-        /// "C:\repo\src\a.cs" under "C:\repo" gives "C:/repo/src". Relative or empty input is only
-        /// cleaned.
+        /// "C:\repo\src\a.cs" under "C:\repo" gives "C:/repo/src", and "C:\repo" itself gives
+        /// otherPath as given. Relative or empty input is only cleaned.
         /// </summary>
         public static string AbsolutePathForComponentOfPath(string path, string otherPath)
         {
@@ -512,7 +512,7 @@ namespace de.veltetra.tower.Core.Utilities
 
             string[] relComponents = pathComponents.SubArray(tLength, pLength - tLength);
 
-            return AbsolutePath(relComponents[0], otherPath);
+            return AbsolutePath(relComponents.FirstOrDefault(), otherPath);
         }
 
         public static string CreateTemporaryDirectory()

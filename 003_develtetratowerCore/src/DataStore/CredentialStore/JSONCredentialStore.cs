@@ -31,6 +31,12 @@ namespace de.veltetra.tower.Core.DataStore.CredentialStore
 		#region Properties
 
 		/// <summary>
+		/// Every store writes the same file, so all saves share one queue and are written one at a
+		/// time, in order.
+		/// </summary>
+		private static readonly FileOperationQueue SaveQueue = new FileOperationQueue();
+
+		/// <summary>
 		/// Can be null after deserializing a file with no entries; read it through Credentials,
 		/// which creates it on demand.
 		/// </summary>
@@ -184,15 +190,14 @@ namespace de.veltetra.tower.Core.DataStore.CredentialStore
 		}
 
 		/// <summary>
-		/// Serializes on the calling thread, then writes in the background on a new queue, so Save
-		/// returns before the file exists. Not atomic: a failed write can leave the file missing or
-		/// partial.
+		/// Serializes on the calling thread, then writes in the background on the shared queue, so
+		/// Save returns before the file exists. Atomic: the content goes to a temp file first, so a
+		/// failed write leaves the old file whole.
 		/// </summary>
 		public void Save(Action<IFileOperationResult, IFileOperation> completeCallback = null)
 		{
-			var queue = new FileOperationQueue();
 			var settingsJSON = JsonConvert.SerializeObject(this, Formatting.Indented);
-			queue.AddOperationToQueue(new SaveTextFileOperation(FILENAME, settingsJSON, CommonFileHelper.LocalApplicationDataSettingsPath, SETTINGS_SUBDIR, completeCallback, new FileOperationSettings { Atomic = false }), true);
+			SaveQueue.AddOperationToQueue(new SaveTextFileOperation(FILENAME, settingsJSON, CommonFileHelper.LocalApplicationDataSettingsPath, SETTINGS_SUBDIR, completeCallback, new FileOperationSettings { Atomic = true }), true);
 		}
 
 		/// <summary>

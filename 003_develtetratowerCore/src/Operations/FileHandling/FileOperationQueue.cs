@@ -36,8 +36,9 @@ namespace de.veltetra.tower.Core.Operations.FileHandling
 			// QueueSize is the total at the last enqueue and is the denominator for progress
 			// reports.
 			QueueSize = _Queue.Count;
-			if (startQueue && !Executing)
-				ProcessQueue();
+			lock (_Queue)
+				if (startQueue && !Executing)
+					ProcessQueue();
 		}
 		#endregion
 
@@ -102,7 +103,17 @@ namespace de.veltetra.tower.Core.Operations.FileHandling
 				{
 					// Runs after the loop ends, whether the queue emptied or was cancelled;
 					// OnComplete fires in both cases.
-					Executing = false;
+					lock (_Queue)
+					{
+						Executing = false;
+						// A job added after the loop's last look saw this run still executing and
+						// started none: run it now, and report completion when that run ends.
+						if (!_Queue.IsEmpty && !QueueCanceled && !_cancelQueue)
+						{
+							ProcessQueue();
+							return;
+						}
+					}
 					if (_cancelQueue && OnCancel != null)
 					{
 						DispatcherHelper.CheckBeginInvokeOnUI(() => OnCancel());

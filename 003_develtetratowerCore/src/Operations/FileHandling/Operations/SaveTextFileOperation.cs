@@ -51,11 +51,12 @@ namespace de.veltetra.tower.Core.Operations.FileHandling.Operations
 						if (File.Exists(FinalFilename))
 							File.Copy(FinalFilename, backupFilename);
 					}
-					// File.Move fails if the target exists, so the old file is deleted first; a
-					// crash between the two leaves only the temp file.
+					// File.Move fails if the target exists, so an old file is replaced in one step
+					// instead: a reader sees either the old or the new content, never no file.
 					if (File.Exists(FinalFilename))
-						File.Delete(FinalFilename);
-					File.Move(tempFilename, FinalFilename);
+						File.Replace(tempFilename, FinalFilename, null);
+					else
+						File.Move(tempFilename, FinalFilename);
 				}
 				else
 				{
